@@ -1,0 +1,10 @@
+namespace PdfLibrary {
+    
+    public enum PoliceTip
+    {
+        Belirsiz,
+        Trafik,
+        Kasko,
+        Ray500
+    }
+}

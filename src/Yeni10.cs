@@ -1,0 +1,9 @@
+namespace PdfLibrary.Sirketler
+{
+  public class AxaPdf : PolicePdf
+  {
+    public AxaPdf()
+    {
+    }
+  }
+}

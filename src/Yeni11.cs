@@ -1,0 +1,43 @@
+namespace PdfLibrary.Sirketler
+{
+  public class pBereket : PolicePdf
+  {
+    public pBereket()
+    {
+    }
+
+    public override string SigortaliBilgileri
+    {
+      get
+      {
+        switch (this.PoliceTip)
+        {
+          case PoliceTip.Belirsiz:
+            return "ARAÇ BİLGİLERİ";
+          case PoliceTip.Trafik:
+            return "SİGORTALI";
+          case PoliceTip.Kasko:
+            return "SİGORTALI VE ARAÇ BİLGİLERİ";
+          default:
+            return string.Empty;
+        }
+      }
+    }
+
+    public override string AracBilgileri
+    {
+      get
+      {
+        return "ARAÇ BİLGİLERİ";
+      }
+    }
+
+    public override string PrimBilgileri
+    {
+      get
+      {
+        return "P O L İ Ç E  H E S A P  V E  P R İ M  B İ L G İ L E R İ";
+      }
+    }
+  }
+}
