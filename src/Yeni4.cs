@@ -124,10 +124,10 @@ namespace PdfLibrary
           if (!char.IsNumber(ch))
           {
             PolicePdf.HataliPoliceOCR = true;
-            value = value.Replace(ch, ' ');
+            this.cj = this.cj.Replace(ch, ' ');
           }
         }
-        this.cj = value.Trim().Replace("*", string.Empty);
+        this.cj = this.cj.Trim().Replace("*", string.Empty);
       }
     }
 
@@ -197,7 +197,7 @@ namespace PdfLibrary
         }
         string str1 = string.Empty;
         bool flag = false;
-        string str2 = value.Substring(0, 3);
+        string str2 = value.Length < 3 ? value : value.Substring(0, 3);
         for (int index = 0; index < str2.Length; ++index)
         {
           char ch = str2[index];

@@ -44,6 +44,7 @@ namespace PdfLibrary.Tests
         [InlineData("AB12345")]
         [InlineData("*12345")]
         [InlineData("12345#")]
+        [InlineData("12-12345")]
         public void PoliceNoSupheliOkumadaBayrakKalkar(string okunan)
         {
             PolicePdf.HataliPoliceOCR = false;
@@ -83,6 +84,7 @@ namespace PdfLibrary.Tests
         [InlineData("034abc12", "34ABC12")]
         [InlineData("34abc12", "34ABC12")]
         [InlineData("34 abc * 12", "34ABC*12")]
+        [InlineData("", "")]
         public void PlakaIlKodunaVeYildizaGore(string okunan, string plaka)
         {
             Assert.Equal(plaka, new pAllianz { Plaka = okunan }.Plaka);
