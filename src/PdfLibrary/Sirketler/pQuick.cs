@@ -1,8 +1,3 @@
-#region
-
-
-#endregion
-
 namespace PdfLibrary.Sirketler
 {
   public class pQuick : PolicePdf
