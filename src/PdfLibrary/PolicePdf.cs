@@ -4,14 +4,14 @@ namespace PdfLibrary
 {
   public class PolicePdf
   {
-    private PoliceTip ce;
-    private string cf;
-    private string cg;
-    private static bool ch;
-    private static bool ci;
-    private string cj;
-    private string ck;
-    private string cl;
+    private PoliceTip policeTip;
+    private string zeyilNo;
+    private string yenilemeNo;
+    private static bool hataliPoliceOCR;
+    private static bool hataliAcenteOCR;
+    private string policeNo;
+    private string acenteNo;
+    private string plaka;
 
     public PolicePdf()
     {
@@ -23,11 +23,11 @@ namespace PdfLibrary
     {
       get
       {
-        return this.ce;
+        return this.policeTip;
       }
       set
       {
-        this.ce = value;
+        this.policeTip = value;
       }
     }
 
@@ -35,14 +35,14 @@ namespace PdfLibrary
     {
       get
       {
-        return this.cf;
+        return this.zeyilNo;
       }
       set
       {
         value = value.Trim();
         if (!(value != string.Empty))
           return;
-        this.cf = value;
+        this.zeyilNo = value;
       }
     }
 
@@ -50,14 +50,14 @@ namespace PdfLibrary
     {
       get
       {
-        return this.cg;
+        return this.yenilemeNo;
       }
       set
       {
         value = value.Trim();
         if (!(value != string.Empty))
           return;
-        this.cg = value;
+        this.yenilemeNo = value;
       }
     }
 
@@ -65,11 +65,11 @@ namespace PdfLibrary
     {
       get
       {
-        return PolicePdf.ch;
+        return PolicePdf.hataliPoliceOCR;
       }
       set
       {
-        PolicePdf.ch = value;
+        PolicePdf.hataliPoliceOCR = value;
       }
     }
 
@@ -77,11 +77,11 @@ namespace PdfLibrary
     {
       get
       {
-        return PolicePdf.ci;
+        return PolicePdf.hataliAcenteOCR;
       }
       set
       {
-        PolicePdf.ci = value;
+        PolicePdf.hataliAcenteOCR = value;
       }
     }
 
@@ -89,7 +89,7 @@ namespace PdfLibrary
     {
       get
       {
-        return this.cj.Trim();
+        return this.policeNo.Trim();
       }
       set
       {
@@ -104,7 +104,7 @@ namespace PdfLibrary
             if (a.Length > str.Length)
               str = a;
           }
-          this.cj = str;
+          this.policeNo = str;
         }
         else if (value.Contains("."))
         {
@@ -115,19 +115,19 @@ namespace PdfLibrary
             if (s.Length > str.Length)
               str = s;
           }
-          this.cj = str;
+          this.policeNo = str;
         }
         else
-          this.cj = value;
+          this.policeNo = value;
         foreach (char ch in value)
         {
           if (!char.IsNumber(ch))
           {
             PolicePdf.HataliPoliceOCR = true;
-            this.cj = this.cj.Replace(ch, ' ');
+            this.policeNo = this.policeNo.Replace(ch, ' ');
           }
         }
-        this.cj = this.cj.Trim().Replace("*", string.Empty);
+        this.policeNo = this.policeNo.Trim().Replace("*", string.Empty);
       }
     }
 
@@ -135,7 +135,7 @@ namespace PdfLibrary
     {
       get
       {
-        return this.ck.Trim();
+        return this.acenteNo.Trim();
       }
       set
       {
@@ -150,7 +150,7 @@ namespace PdfLibrary
             if (a.Length > str.Length)
               str = a;
           }
-          this.ck = str;
+          this.acenteNo = str;
         }
         else if (value.Contains("."))
         {
@@ -161,10 +161,10 @@ namespace PdfLibrary
             if (s.Length > str.Length)
               str = s;
           }
-          this.ck = str;
+          this.acenteNo = str;
         }
         else
-          this.ck = value;
+          this.acenteNo = value;
         foreach (char ch in value)
         {
           if (!char.IsNumber(ch))
@@ -173,7 +173,7 @@ namespace PdfLibrary
             value = value.Replace(ch, ' ');
           }
         }
-        this.ck = this.ck.Trim().Replace("*", string.Empty);
+        this.acenteNo = this.acenteNo.Trim().Replace("*", string.Empty);
       }
     }
 
@@ -181,7 +181,7 @@ namespace PdfLibrary
     {
       get
       {
-        return this.cl;
+        return this.plaka;
       }
       set
       {
@@ -222,7 +222,7 @@ namespace PdfLibrary
             value = value.Remove(0, 1);
             break;
         }
-        this.cl = value.ToUpper();
+        this.plaka = value.ToUpper();
       }
     }
 
