@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-
 namespace PdfLibrary
 {
   public class PolicePdf
@@ -40,7 +38,7 @@ namespace PdfLibrary
       set
       {
         value = value.Trim();
-        if (!(value != string.Empty))
+        if (value == string.Empty)
           return;
         this.zeyilNo = value;
       }
@@ -55,7 +53,7 @@ namespace PdfLibrary
       set
       {
         value = value.Trim();
-        if (!(value != string.Empty))
+        if (value == string.Empty)
           return;
         this.yenilemeNo = value;
       }
@@ -97,25 +95,25 @@ namespace PdfLibrary
           PolicePdf.HataliPoliceOCR = true;
         if (value.Contains("-"))
         {
-          string[] strArray = value.Trim().Split('-');
-          string str = strArray[0];
-          foreach (string a in strArray)
+          string[] parcalar = value.Trim().Split('-');
+          string enUzun = parcalar[0];
+          foreach (string parca in parcalar)
           {
-            if (a.Length > str.Length)
-              str = a;
+            if (parca.Length > enUzun.Length)
+              enUzun = parca;
           }
-          this.policeNo = str;
+          this.policeNo = enUzun;
         }
         else if (value.Contains("."))
         {
-          string[] strArray = value.Trim().Split('.');
-          string str = strArray[0];
-          foreach (string s in strArray)
+          string[] parcalar = value.Trim().Split('.');
+          string enUzun = parcalar[0];
+          foreach (string parca in parcalar)
           {
-            if (s.Length > str.Length)
-              str = s;
+            if (parca.Length > enUzun.Length)
+              enUzun = parca;
           }
-          this.policeNo = str;
+          this.policeNo = enUzun;
         }
         else
           this.policeNo = value;
@@ -143,25 +141,25 @@ namespace PdfLibrary
           PolicePdf.HataliAcenteOCR = true;
         if (value.Contains("-"))
         {
-          string[] strArray = value.Trim().Split('-');
-          string str = strArray[0];
-          foreach (string a in strArray)
+          string[] parcalar = value.Trim().Split('-');
+          string enUzun = parcalar[0];
+          foreach (string parca in parcalar)
           {
-            if (a.Length > str.Length)
-              str = a;
+            if (parca.Length > enUzun.Length)
+              enUzun = parca;
           }
-          this.acenteNo = str;
+          this.acenteNo = enUzun;
         }
         else if (value.Contains("."))
         {
-          string[] strArray = value.Trim().Split('.');
-          string str = strArray[0];
-          foreach (string s in strArray)
+          string[] parcalar = value.Trim().Split('.');
+          string enUzun = parcalar[0];
+          foreach (string parca in parcalar)
           {
-            if (s.Length > str.Length)
-              str = s;
+            if (parca.Length > enUzun.Length)
+              enUzun = parca;
           }
-          this.acenteNo = str;
+          this.acenteNo = enUzun;
         }
         else
           this.acenteNo = value;
@@ -187,32 +185,29 @@ namespace PdfLibrary
       {
         if (value.Contains("*"))
         {
-          List<string> list = new List<string>();
-          foreach (string str in value.Split(' '))
-            list.Add(str);
-          string a = string.Empty;
-          foreach (string b in list)
-            a += b;
-          value = a;
+          string birlesik = string.Empty;
+          foreach (string parca in value.Split(' '))
+            birlesik += parca;
+          value = birlesik;
         }
-        string str1 = string.Empty;
-        bool flag = false;
-        string str2 = value.Length < 3 ? value : value.Substring(0, 3);
-        for (int index = 0; index < str2.Length; ++index)
+        string ilKodu = string.Empty;
+        bool rakamDisiVar = false;
+        string ilkUc = value.Length < 3 ? value : value.Substring(0, 3);
+        for (int index = 0; index < ilkUc.Length; ++index)
         {
-          char ch = str2[index];
+          char ch = ilkUc[index];
           if (char.IsDigit(ch))
-            str1 += ch.ToString();
+            ilKodu += ch.ToString();
           else
-            flag = true;
+            rakamDisiVar = true;
         }
-        switch (str1.Length)
+        switch (ilKodu.Length)
         {
           case 1:
             value = "0" + value;
             break;
           case 2:
-            if (!flag && !str1.StartsWith("0"))
+            if (!rakamDisiVar && !ilKodu.StartsWith("0"))
             {
               value = "0" + value;
               break;
