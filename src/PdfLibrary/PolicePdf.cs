@@ -208,10 +208,7 @@ namespace PdfLibrary
             break;
           case 2:
             if (!rakamDisiVar && !ilKodu.StartsWith("0"))
-            {
               value = "0" + value;
-              break;
-            }
             break;
           case 3:
             value = value.Remove(0, 1);
